@@ -1,0 +1,3 @@
+namespace AiAgentProxy.Messages;
+
+public interface IAiAgentProxyMessage;
